@@ -1,0 +1,1 @@
+<%@ Application Inherits="GridInWindow.MvcApplication" Language="C#" %>
